@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MaszynaDoPisania
+{
+    public partial class App : Application
+    {
+    }
+}
