@@ -13,11 +13,9 @@ namespace MaszynaDoPisania
         {
             base.OnAttached();
 
-            var pl = Resources.typewriter;
-            this.sp = new SoundPlayer(pl);
+            this.sp = new SoundPlayer(Resources.typewriter);
 
-            var textBox = this.AssociatedObject;
-            textBox.TextChanged += this.TextBox_TextChanged;
+            this.AssociatedObject.TextChanged += this.TextBox_TextChanged;
         }
 
         private void TextBox_TextChanged(object sender, TextChangedEventArgs e)
